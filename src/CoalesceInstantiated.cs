@@ -837,7 +837,7 @@ namespace MireRex.Library
             // DBNull.Value is a single shared instance. Every DBNull candidate is removed, so a
             // database null is never returned.
             newValues.RemoveAll(item => item == DBNull.Value);
-            ConsidereAsNull.Remove(null);
+            ConsidereAsNull.RemoveAll(item => item == null);
             // DBNull is removed from the exclusion list as well. After these two removals, every
             // remaining exclusion entry is non-null, which lets the FindAll lambdas below call
             // item.GetType() without a null check.
@@ -1506,14 +1506,14 @@ namespace MireRex.Library
         
         #region IDisposable
         /// <summary>
-        /// Only sets the flag. The class holds no unmanaged resources, and a second call does
-        /// nothing.
+        /// Sets the flag and suppresses finalization. The class holds no unmanaged resources, and
+        /// a second call does nothing.
         /// </summary>
         public void Dispose()
         {
             if (!_isDisposed)
             {
-                GC.ReRegisterForFinalize(this);
+                GC.SuppressFinalize(this);
                 _isDisposed = true;
             }
         }

@@ -1118,7 +1118,7 @@ namespace MireRex.Library
 			// DBNull.Value is treated as null here, so a database field read as DBNull is skipped
 			// exactly like a null reference.
 			newValues.RemoveAll(item => item == DBNull.Value);
-			((List<object>)ConsidereAsNull).Remove(null);
+			((List<object>)ConsidereAsNull).RemoveAll(item => item == null);
 			((List<object>)ConsidereAsNull).Remove(DBNull.Value);
 			// The scan stops at the first accepted value; if every candidate is rejected or the
 			// list is empty after filtering, the result stays null.

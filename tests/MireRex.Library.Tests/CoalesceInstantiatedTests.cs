@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace MireRex.Library.Tests
@@ -18,6 +19,8 @@ namespace MireRex.Library.Tests
 				Assert.Equal('\t', coalesce.OfChar(true, null, ' ', '\t'));
 				Assert.Equal(5, coalesce.OfObject(true, true, true, true, DBNull.Value, DateTime.MinValue, "", -3, 0, 5));
 				Assert.Equal(0L, coalesce.OfObject(new object[] { 0 }, 0, 0L));
+				Assert.Equal(5, coalesce.OfObject(new object[] { null, null }, 5));
+				Assert.Equal(1.5m, coalesce.OfObject(new object[] { null, null }, 1.5m));
 			}
 		}
 
@@ -29,6 +32,27 @@ namespace MireRex.Library.Tests
 			Assert.True(coalesce.IsDisposed);
 			coalesce.Dispose();
 			Assert.True(coalesce.IsDisposed);
+		}
+
+		private class WithFinalizer : CoalesceInstantiated
+		{
+			public static bool Finalized;
+			~WithFinalizer() { Finalized = true; }
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void CreateAndDispose()
+		{
+			new WithFinalizer().Dispose();
+		}
+
+		[Fact]
+		public void DisposeSuppressesFinalization()
+		{
+			CreateAndDispose();
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			Assert.False(WithFinalizer.Finalized);
 		}
 	}
 }

@@ -39,6 +39,13 @@ namespace MireRex.Library.Tests
 		}
 
 		[Fact]
+		public void NullsInTheExclusionListAreIgnored()
+		{
+			Assert.Equal(5, Coalesce.OfObject(new object[] { null, null }, 5));
+			Assert.Equal(1.5m, Coalesce.OfObject(new object[] { null, DBNull.Value, null }, 1.5m));
+		}
+
+		[Fact]
 		public void ExclusionListAppliesAfterTheFlags()
 		{
 			Assert.Equal(9, Coalesce.OfObject(true, false, true, false, new object[] { 7 }, 0, "", 7, 9));
