@@ -53,7 +53,7 @@ namespace MireRex.Library
 			{
 				// The null in this array is removed again by the list overload, so only 0 actually
 				// acts as an exclusion.
-				ConsidereAsNull = new byte?[] { null, (byte)0 };
+				ConsidereAsNull = new byte?[] { null, 0 };
 			}
 			return OfByte(ConsidereAsNull, values);
 		}
@@ -93,15 +93,15 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<byte?>();
 			}
-			((List<byte?>)ConsidereAsNull).Remove((byte?)null);
+			ConsidereAsNull.Remove(null);
 			// The loop ends as soon as a value is accepted. An empty values array returns null.
-			while (((byte?)i == null) && (iPosition < values.Length))
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					// A value that appears in the exclusion list is skipped even though it is not
 					// null. The scan then continues with the next value.
-					if (!((List<byte?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -170,15 +170,15 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<char?>();
 			}
-			((List<char?>)ConsidereAsNull).Remove((char?)null);
+			ConsidereAsNull.Remove(null);
 
 			// The loop returns the first non-null char that is not in the exclusion list, or null
 			// if there is none.
-			while (((char?)i == null) && (iPosition < values.Length))
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<char?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -255,7 +255,7 @@ namespace MireRex.Library
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<DateTime?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -322,19 +322,19 @@ namespace MireRex.Library
 					}
 					// With only NegativeValuesAsNull set, zero survives and negatives are dropped.
 					// For example, -2, 0 and 7 leave 0 and 7.
-					if (((decimal?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
 					// With both flags set, only strictly positive values survive. For example, -2,
 					// 0 and 7 leave only 7.
-					if (((decimal?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
 					// With only ZeroAsNull set, negatives survive. For example, -2, 0 and 7 leave
 					// -2 and 7.
-					if ((((decimal?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -380,12 +380,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<decimal?>();
 			}
-			ConsidereAsNull.Remove((decimal?)null);
+			ConsidereAsNull.Remove(null);
 			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<decimal?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -451,15 +451,15 @@ namespace MireRex.Library
 					}
 					// With only NegativeValuesAsNull set, values of zero or more are kept. Both
 					// 0.0 and -0.0 compare equal to 0, so both pass.
-					if (((double?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((double?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((double?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -504,14 +504,14 @@ namespace MireRex.Library
 				ConsidereAsNull = new List<double?>();
 			}
 			// With only NegativeValuesAsNull set, values of zero or more are kept.
-			ConsidereAsNull.Remove((double?)null);
-			while (((double?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					// Matching uses lifted ==, so a NaN in the exclusion list never matches, and a
 					// NaN candidate is never rejected by the list.
-					if (!((List<double?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -575,15 +575,15 @@ namespace MireRex.Library
 						tempValues.Add(value);
 						continue;
 					}
-					if (((short?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((short?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((short?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -627,12 +627,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<short?>();
 			}
-			((List<short?>)ConsidereAsNull).Remove((short?)null);
-			while (((short?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<short?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -696,15 +696,15 @@ namespace MireRex.Library
 						tempValues.Add(value);
 						continue;
 					}
-					if (((int?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((int?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((int?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -748,12 +748,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<int?>();
 			}
-			ConsidereAsNull.Remove((int?)null);
-			while (((int?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<int?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -815,17 +815,15 @@ namespace MireRex.Library
 						tempValues.Add(value);
 						continue;
 					}
-					// The explicit long? casts on the zero literal do not change behaviour; the
-					// comparison is the same lifted comparison used by the other numeric types.
-					if (((long?)value >= (long?)0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((long?)value > (long?)0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((long?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -869,12 +867,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<long?>();
 			}
-			ConsidereAsNull.Remove((long?)null);
-			while (((long?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<long?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -996,7 +994,7 @@ namespace MireRex.Library
 						{
 							// For strings, EmptyAsNull drops only the zero-length string. A string
 							// that holds only whitespace, such as "  ", is kept.
-							if (EmptyAsNull && !((string)(value).ToString() == string.Empty))
+							if (EmptyAsNull && !(value.ToString() == string.Empty))
 							{
 								tempValues.Add(value);
 							}
@@ -1118,8 +1116,8 @@ namespace MireRex.Library
 			// DBNull.Value is treated as null here, so a database field read as DBNull is skipped
 			// exactly like a null reference.
 			newValues.RemoveAll(item => item == DBNull.Value);
-			((List<object>)ConsidereAsNull).RemoveAll(item => item == null);
-			((List<object>)ConsidereAsNull).Remove(DBNull.Value);
+			ConsidereAsNull.RemoveAll(item => item == null);
+			ConsidereAsNull.Remove(DBNull.Value);
 			// The scan stops at the first accepted value; if every candidate is rejected or the
 			// list is empty after filtering, the result stays null.
 			while ((i == null) && (iPosition < (newValues).Count))
@@ -1138,11 +1136,11 @@ namespace MireRex.Library
 							// Only exclusion entries of the same runtime type take part in the
 							// comparison, so an Int32 0 in the exclusion list does not reject a
 							// Byte 0 or an Int64 0.
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Boolean));
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Boolean));
 							// If a conversion throws here, the empty catch leaves the result
 							// unset, so that candidate counts as rejected and the scan moves on to
 							// the next one.
-							if (!((List<object>)temp).Exists(item => Convert.ToBoolean(item) == Convert.ToBoolean(newValues[iPosition])))
+							if (!temp.Exists(item => Convert.ToBoolean(item) == Convert.ToBoolean(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1157,8 +1155,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Byte));
-							if (!((List<object>)temp).Exists(item => Convert.ToByte(item) == Convert.ToByte(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Byte));
+							if (!temp.Exists(item => Convert.ToByte(item) == Convert.ToByte(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1173,8 +1171,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Char));
-							if (!((List<object>)temp).Exists(item => Convert.ToChar(item) == Convert.ToChar(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Char));
+							if (!temp.Exists(item => Convert.ToChar(item) == Convert.ToChar(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1189,8 +1187,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(DateTime));
-							if (!((List<object>)temp).Exists(item => Convert.ToDateTime(item) == Convert.ToDateTime(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(DateTime));
+							if (!temp.Exists(item => Convert.ToDateTime(item) == Convert.ToDateTime(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1205,8 +1203,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Double));
-							if (!((List<object>)temp).Exists(item => Convert.ToDouble(item) == Convert.ToDouble(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Double));
+							if (!temp.Exists(item => Convert.ToDouble(item) == Convert.ToDouble(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1221,8 +1219,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Int16));
-							if (!((List<object>)temp).Exists(item => Convert.ToInt16(item) == Convert.ToInt16(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int16));
+							if (!temp.Exists(item => Convert.ToInt16(item) == Convert.ToInt16(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1237,8 +1235,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Int32));
-							if (!((List<object>)temp).Exists(item => Convert.ToInt32(item) == Convert.ToInt32(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int32));
+							if (!temp.Exists(item => Convert.ToInt32(item) == Convert.ToInt32(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1253,8 +1251,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Int64));
-							if (!((List<object>)temp).Exists(item => Convert.ToInt64(item) == Convert.ToInt64(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int64));
+							if (!temp.Exists(item => Convert.ToInt64(item) == Convert.ToInt64(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1269,8 +1267,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(SByte));
-							if (!((List<object>)temp).Exists(item => Convert.ToSByte(item) == Convert.ToSByte(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(SByte));
+							if (!temp.Exists(item => Convert.ToSByte(item) == Convert.ToSByte(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1285,8 +1283,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(Single));
-							if (!((List<object>)temp).Exists(item => Convert.ToSingle(item) == Convert.ToSingle(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Single));
+							if (!temp.Exists(item => Convert.ToSingle(item) == Convert.ToSingle(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1301,10 +1299,10 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(String));
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(String));
 							// Strings are compared by their ToString text, which for a string is
 							// the string itself, so the comparison is ordinal and case-sensitive.
-							if (!((List<object>)temp).Exists(item => item.ToString() == newValues[iPosition].ToString()))
+							if (!temp.Exists(item => item.ToString() == newValues[iPosition].ToString()))
 							{
 								i = newValues[iPosition];
 							}
@@ -1319,8 +1317,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(UInt16));
-							if (!((List<object>)temp).Exists(item => Convert.ToUInt16(item) == Convert.ToUInt16(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt16));
+							if (!temp.Exists(item => Convert.ToUInt16(item) == Convert.ToUInt16(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1335,8 +1333,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(UInt32));
-							if (!((List<object>)temp).Exists(item => Convert.ToUInt32(item) == Convert.ToUInt32(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt32));
+							if (!temp.Exists(item => Convert.ToUInt32(item) == Convert.ToUInt32(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1351,8 +1349,8 @@ namespace MireRex.Library
 						boContinue = true;
 						try
 						{
-							var temp = ((List<object>)ConsidereAsNull).FindAll(item => (item).GetType() == typeof(UInt64));
-							if (!((List<object>)temp).Exists(item => Convert.ToUInt64(item) == Convert.ToUInt64(newValues[iPosition])))
+							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt64));
+							if (!temp.Exists(item => Convert.ToUInt64(item) == Convert.ToUInt64(newValues[iPosition])))
 							{
 								i = newValues[iPosition];
 							}
@@ -1368,7 +1366,7 @@ namespace MireRex.Library
 						// Types not listed above are matched with Equals on the exclusion entry.
 						// Nulls and DBNull were removed from the exclusion list before this point,
 						// so item is never null here.
-						if (!((List<object>)ConsidereAsNull).Exists(item => (item).Equals(newValues[iPosition])))
+						if (!ConsidereAsNull.Exists(item => (item).Equals(newValues[iPosition])))
 						{
 							i = newValues[iPosition];
 						}
@@ -1433,15 +1431,15 @@ namespace MireRex.Library
 						tempValues.Add(value);
 						continue;
 					}
-					if (((sbyte?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((sbyte?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((sbyte?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -1485,12 +1483,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<sbyte?>();
 			}
-			((List<sbyte?>)ConsidereAsNull).Remove((sbyte?)null);
-			while (((sbyte?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<sbyte?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -1554,15 +1552,15 @@ namespace MireRex.Library
 					}
 					// This works the same way as the double filter. A float NaN fails every
 					// comparison and is dropped whenever a flag is set.
-					if (((float?)value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
+					if ((value >= 0) && !ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if (((float?)value > 0) && ZeroAsNull && NegativeValuesAsNull)
+					if ((value > 0) && ZeroAsNull && NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
-					if ((((float?)value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
+					if (((value != 0) && ZeroAsNull) && !NegativeValuesAsNull)
 					{
 						tempValues.Add(value);
 					}
@@ -1606,14 +1604,14 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<float?>();
 			}
-			((List<float?>)ConsidereAsNull).Remove((float?)null);
-			while (((float?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					// Matching uses lifted float equality, so NaN in the exclusion list has no
 					// effect.
-					if (!((List<float?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -1683,14 +1681,14 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<string>();
 			}
-			((List<string>)ConsidereAsNull).Remove((string)null);
-			while (((string)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					// String == compares ordinally and is case-sensitive, so "ABC" is not rejected
 					// by an exclusion entry "abc".
-					if (!((List<string>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -1724,7 +1722,7 @@ namespace MireRex.Library
 			{
 				// Unsigned types cannot be negative, so these overloads offer only ZeroAsNull and
 				// build the exclusion list directly.
-				ConsidereAsNull = new ushort?[] { null, (ushort)0 };
+				ConsidereAsNull = new ushort?[] { null, 0 };
 			}
 			return OfUInt16(ConsidereAsNull, values);
 		}
@@ -1760,12 +1758,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<ushort?>();
 			}
-			((List<ushort?>)ConsidereAsNull).Remove((ushort?)null);
-			while (((ushort?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<ushort?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -1799,7 +1797,7 @@ namespace MireRex.Library
 			{
 				// This builds the exclusion list the same way as the UInt16 overload; the null
 				// entry is removed again downstream.
-				ConsidereAsNull = new uint?[] { null, (uint)0 };
+				ConsidereAsNull = new uint?[] { null, 0 };
 			}
 			return OfUInt32(ConsidereAsNull, values);
 		}
@@ -1835,12 +1833,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<uint?>();
 			}
-			((List<uint?>)ConsidereAsNull).Remove((uint?)null);
-			while (((uint?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<uint?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
@@ -1874,7 +1872,7 @@ namespace MireRex.Library
 			{
 				// This builds the exclusion list the same way as the UInt16 overload; the null
 				// entry is removed again downstream.
-				ConsidereAsNull = new ulong?[] { null, (ulong)0 };
+				ConsidereAsNull = new ulong?[] { null, 0 };
 			}
 			return OfUInt64(ConsidereAsNull, values);
 		}
@@ -1910,12 +1908,12 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<ulong?>();
 			}
-			((List<ulong?>)ConsidereAsNull).Remove((ulong?)null);
-			while (((ulong?)i == null) && (iPosition < values.Length))
+			ConsidereAsNull.Remove(null);
+			while ((i == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					if (!((List<ulong?>)ConsidereAsNull).Exists(item => item == values[iPosition]))
+					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
 						i = values[iPosition];
 					}
