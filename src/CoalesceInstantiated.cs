@@ -419,11 +419,7 @@ namespace MireRex.Library
             {
                 foreach (short? value in values)
                 {
-                    short? temp = value;
-                    // The value is widened to int? only for the null test. A null short? converts
-                    // to a null int?, so the outcome is the same as testing the value directly.
-                    int? SomeValue = temp;
-                    if (SomeValue == null)
+                    if (value == null)
                     {
                         newValues.Add(value);
                     }
@@ -1139,10 +1135,7 @@ namespace MireRex.Library
             {
                 foreach (sbyte? value in values)
                 {
-                    sbyte? temp = value;
-                    // The value is widened to int? only for the null test, just as in OfInt16.
-                    int? SomeValue = temp;
-                    if (SomeValue == null)
+                    if (value == null)
                     {
                         newValues.Add(value);
                     }
