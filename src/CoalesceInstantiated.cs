@@ -28,17 +28,17 @@ namespace MireRex.Library
         /// </summary>
         public bool? OfBoolean(params bool?[] values)
         {
-            bool? defaultValue = null;
+            bool? newValue = null;
             int iPosition = 0;
             // The loop stops at the first non-null value, so a leading false is returned as false
             // and not skipped.
-            while (defaultValue == null && iPosition < values.Length)
+            while (newValue == null && iPosition < values.Length)
             {
                 if (values[iPosition] != null)
-                    defaultValue = values[iPosition];
+                    newValue = values[iPosition];
                 iPosition++;
             }
-            return defaultValue;
+            return newValue;
         }
         #endregion
 

@@ -13,21 +13,21 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de valores, Retorna o primeiro valor NÃO NULO da lista passada como parametro</returns>
 		public static bool? OfBoolean(params bool?[] values)
 		{
-			bool? i;
+			bool? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			// No exclusion options exist for Boolean, so false counts as a real value and is
 			// returned if it comes first.
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
-					i = values[iPosition];
+					newValue = values[iPosition];
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -83,9 +83,9 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static byte? OfByte(List<byte?> ConsidereAsNull, params byte?[] values)
 		{
-			byte? i;
+			byte? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			// A missing exclusion list becomes an empty one, so a null argument means that only
 			// real nulls are skipped.
@@ -95,7 +95,7 @@ namespace MireRex.Library
 			}
 			ConsidereAsNull.Remove(null);
 			// The loop ends as soon as a value is accepted. An empty values array returns null.
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
@@ -103,12 +103,12 @@ namespace MireRex.Library
 					// null. The scan then continues with the next value.
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -162,9 +162,9 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static char? OfChar(List<char?> ConsidereAsNull, params char?[] values)
 		{
-			char? i;
+			char? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
@@ -174,19 +174,19 @@ namespace MireRex.Library
 
 			// The loop returns the first non-null char that is not in the exclusion list, or null
 			// if there is none.
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -240,9 +240,9 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static DateTime? OfDateTime(List<DateTime?> ConsidereAsNull, params DateTime?[] values)
 		{
-			DateTime? i;
+			DateTime? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
@@ -251,19 +251,19 @@ namespace MireRex.Library
 			// Only the first null in the exclusion list is removed. Any others are harmless,
 			// because candidate values are never null when they are compared with the list.
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -372,28 +372,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static decimal? OfDecimal(List<decimal?> ConsidereAsNull, params decimal?[] values)
 		{
-			decimal? i;
+			decimal? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<decimal?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -495,9 +495,9 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static double? OfDouble(List<double?> ConsidereAsNull, params double?[] values)
 		{
-			double? i;
+			double? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
@@ -505,7 +505,7 @@ namespace MireRex.Library
 			}
 			// With only NegativeValuesAsNull set, values of zero or more are kept.
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
@@ -513,13 +513,13 @@ namespace MireRex.Library
 					// NaN candidate is never rejected by the list.
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -619,28 +619,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static short? OfInt16(List<short?> ConsidereAsNull, params short?[] values)
 		{
-			short? i;
+			short? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<short?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -740,28 +740,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static int? OfInt32(List<int?> ConsidereAsNull, params int?[] values)
 		{
-			int? i;
+			int? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<int?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -859,28 +859,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static long? OfInt64(List<long?> ConsidereAsNull, params long?[] values)
 		{
-			long? i;
+			long? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<long?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1103,9 +1103,9 @@ namespace MireRex.Library
 		{
 			// The scan works on newValues, a copy of values, so the caller's array is never
 			// changed.
-			object i = null;
+			object newValue = null;
 			var iPosition = 0;
-			var boContinue = false;
+			var passed = false;
 			var newValues = new List<object>();
 
 			if (ConsidereAsNull == null) ConsidereAsNull = new List<object>();
@@ -1120,29 +1120,29 @@ namespace MireRex.Library
 			ConsidereAsNull.Remove(DBNull.Value);
 			// The scan stops at the first accepted value; if every candidate is rejected or the
 			// list is empty after filtering, the result stays null.
-			while ((i == null) && (iPosition < (newValues).Count))
+			while ((newValue == null) && (iPosition < (newValues).Count))
 			{
 				// The flag is reset for each candidate so that exactly one of the typed branches
 				// below handles it, keyed on its runtime type.
-				boContinue = false;
+				passed = false;
 				if (newValues[iPosition] != null)
 				{
 					// Boolean
-					if ((newValues[iPosition]).GetType() == typeof(Boolean) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Boolean) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
 							// Only exclusion entries of the same runtime type take part in the
 							// comparison, so an Int32 0 in the exclusion list does not reject a
 							// Byte 0 or an Int64 0.
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Boolean));
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Boolean));
 							// If a conversion throws here, the empty catch leaves the result
 							// unset, so that candidate counts as rejected and the scan moves on to
 							// the next one.
-							if (!temp.Exists(item => Convert.ToBoolean(item) == Convert.ToBoolean(newValues[iPosition])))
+							if (!typeMatches.Exists(item => Convert.ToBoolean(item) == Convert.ToBoolean(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1150,15 +1150,15 @@ namespace MireRex.Library
 						}
 					}
 					// Byte
-					if ((newValues[iPosition]).GetType() == typeof(Byte) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Byte) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Byte));
-							if (!temp.Exists(item => Convert.ToByte(item) == Convert.ToByte(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Byte));
+							if (!typeMatches.Exists(item => Convert.ToByte(item) == Convert.ToByte(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1166,15 +1166,15 @@ namespace MireRex.Library
 						}
 					}
 					// Char
-					if ((newValues[iPosition]).GetType() == typeof(Char) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Char) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Char));
-							if (!temp.Exists(item => Convert.ToChar(item) == Convert.ToChar(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Char));
+							if (!typeMatches.Exists(item => Convert.ToChar(item) == Convert.ToChar(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1182,15 +1182,15 @@ namespace MireRex.Library
 						}
 					}
 					// DateTime
-					if ((newValues[iPosition]).GetType() == typeof(DateTime) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(DateTime) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(DateTime));
-							if (!temp.Exists(item => Convert.ToDateTime(item) == Convert.ToDateTime(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(DateTime));
+							if (!typeMatches.Exists(item => Convert.ToDateTime(item) == Convert.ToDateTime(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1198,15 +1198,15 @@ namespace MireRex.Library
 						}
 					}
 					// Double 
-					if ((newValues[iPosition]).GetType() == typeof(Double) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Double) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Double));
-							if (!temp.Exists(item => Convert.ToDouble(item) == Convert.ToDouble(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Double));
+							if (!typeMatches.Exists(item => Convert.ToDouble(item) == Convert.ToDouble(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1214,15 +1214,15 @@ namespace MireRex.Library
 						}
 					}
 					// Int16
-					if ((newValues[iPosition]).GetType() == typeof(Int16) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Int16) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int16));
-							if (!temp.Exists(item => Convert.ToInt16(item) == Convert.ToInt16(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int16));
+							if (!typeMatches.Exists(item => Convert.ToInt16(item) == Convert.ToInt16(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1230,15 +1230,15 @@ namespace MireRex.Library
 						}
 					}
 					// Int32
-					if ((newValues[iPosition]).GetType() == typeof(Int32) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Int32) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int32));
-							if (!temp.Exists(item => Convert.ToInt32(item) == Convert.ToInt32(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int32));
+							if (!typeMatches.Exists(item => Convert.ToInt32(item) == Convert.ToInt32(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1246,15 +1246,15 @@ namespace MireRex.Library
 						}
 					}
 					// Int64
-					if ((newValues[iPosition]).GetType() == typeof(Int64) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Int64) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int64));
-							if (!temp.Exists(item => Convert.ToInt64(item) == Convert.ToInt64(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Int64));
+							if (!typeMatches.Exists(item => Convert.ToInt64(item) == Convert.ToInt64(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1262,15 +1262,15 @@ namespace MireRex.Library
 						}
 					}
 					// SByte
-					if ((newValues[iPosition]).GetType() == typeof(SByte) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(SByte) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(SByte));
-							if (!temp.Exists(item => Convert.ToSByte(item) == Convert.ToSByte(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(SByte));
+							if (!typeMatches.Exists(item => Convert.ToSByte(item) == Convert.ToSByte(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1278,15 +1278,15 @@ namespace MireRex.Library
 						}
 					}
 					// Single
-					if ((newValues[iPosition]).GetType() == typeof(Single) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(Single) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Single));
-							if (!temp.Exists(item => Convert.ToSingle(item) == Convert.ToSingle(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(Single));
+							if (!typeMatches.Exists(item => Convert.ToSingle(item) == Convert.ToSingle(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1294,17 +1294,17 @@ namespace MireRex.Library
 						}
 					}
 					// String
-					if ((newValues[iPosition]).GetType() == typeof(String) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(String) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(String));
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(String));
 							// Strings are compared by their ToString text, which for a string is
 							// the string itself, so the comparison is ordinal and case-sensitive.
-							if (!temp.Exists(item => item.ToString() == newValues[iPosition].ToString()))
+							if (!typeMatches.Exists(item => item.ToString() == newValues[iPosition].ToString()))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1312,15 +1312,15 @@ namespace MireRex.Library
 						}
 					}
 					// UInt16
-					if ((newValues[iPosition]).GetType() == typeof(UInt16) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(UInt16) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt16));
-							if (!temp.Exists(item => Convert.ToUInt16(item) == Convert.ToUInt16(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt16));
+							if (!typeMatches.Exists(item => Convert.ToUInt16(item) == Convert.ToUInt16(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1328,15 +1328,15 @@ namespace MireRex.Library
 						}
 					}
 					// UInt32
-					if ((newValues[iPosition]).GetType() == typeof(UInt32) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(UInt32) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt32));
-							if (!temp.Exists(item => Convert.ToUInt32(item) == Convert.ToUInt32(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt32));
+							if (!typeMatches.Exists(item => Convert.ToUInt32(item) == Convert.ToUInt32(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1344,15 +1344,15 @@ namespace MireRex.Library
 						}
 					}
 					// UInt64
-					if ((newValues[iPosition]).GetType() == typeof(UInt64) && !boContinue)
+					if ((newValues[iPosition]).GetType() == typeof(UInt64) && !passed)
 					{
-						boContinue = true;
+						passed = true;
 						try
 						{
-							var temp = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt64));
-							if (!temp.Exists(item => Convert.ToUInt64(item) == Convert.ToUInt64(newValues[iPosition])))
+							var typeMatches = ConsidereAsNull.FindAll(item => (item).GetType() == typeof(UInt64));
+							if (!typeMatches.Exists(item => Convert.ToUInt64(item) == Convert.ToUInt64(newValues[iPosition])))
 							{
-								i = newValues[iPosition];
+								newValue = newValues[iPosition];
 							}
 						}
 						catch (Exception)
@@ -1360,21 +1360,21 @@ namespace MireRex.Library
 						}
 					}
 					// Todos os outros tipos
-					if (!boContinue)
+					if (!passed)
 					{
-						boContinue = true;
+						passed = true;
 						// Types not listed above are matched with Equals on the exclusion entry.
 						// Nulls and DBNull were removed from the exclusion list before this point,
 						// so item is never null here.
 						if (!ConsidereAsNull.Exists(item => (item).Equals(newValues[iPosition])))
 						{
-							i = newValues[iPosition];
+							newValue = newValues[iPosition];
 						}
 					}
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1475,28 +1475,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static sbyte? OfSByte(List<sbyte?> ConsidereAsNull, params sbyte?[] values)
 		{
-			sbyte? i;
+			sbyte? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<sbyte?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1596,16 +1596,16 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static float? OfSingle(List<float?> ConsidereAsNull, params float?[] values)
 		{
-			float? i;
+			float? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<float?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
@@ -1613,13 +1613,13 @@ namespace MireRex.Library
 					// effect.
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1673,16 +1673,16 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static string OfString(List<string> ConsidereAsNull, params string[] values)
 		{
-			string i;
+			string newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<string>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
@@ -1690,13 +1690,13 @@ namespace MireRex.Library
 					// by an exclusion entry "abc".
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1750,28 +1750,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static ushort? OfUInt16(List<ushort?> ConsidereAsNull, params ushort?[] values)
 		{
-			ushort? i;
+			ushort? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<ushort?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1825,28 +1825,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static uint? OfUInt32(List<uint?> ConsidereAsNull, params uint?[] values)
 		{
-			uint? i;
+			uint? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<uint?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 		/// <summary>
 		/// As Coalesce do Banco de dados, onde ele retorna o primeiro valor NÃO NULO da lista passada como parametro.
@@ -1900,28 +1900,28 @@ namespace MireRex.Library
 		/// <returns>Na sequencia de nulos, Retorna o primeiro valor NÃO NULO da lista passada como parametro.</returns>
 		public static ulong? OfUInt64(List<ulong?> ConsidereAsNull, params ulong?[] values)
 		{
-			ulong? i;
+			ulong? newValue;
 			int iPosition;
-			i = null;
+			newValue = null;
 			iPosition = 0;
 			if (ConsidereAsNull == null)
 			{
 				ConsidereAsNull = new List<ulong?>();
 			}
 			ConsidereAsNull.Remove(null);
-			while ((i == null) && (iPosition < values.Length))
+			while ((newValue == null) && (iPosition < values.Length))
 			{
 				if (values[iPosition] != null)
 				{
 					if (!ConsidereAsNull.Exists(item => item == values[iPosition]))
 					{
-						i = values[iPosition];
+						newValue = values[iPosition];
 					}
 
 				}
 				iPosition++;
 			}
-			return i;
+			return newValue;
 		}
 	}
 }
