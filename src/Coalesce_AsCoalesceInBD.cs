@@ -503,7 +503,6 @@ namespace MireRex.Library
 			{
 				ConsidereAsNull = new List<double?>();
 			}
-			// With only NegativeValuesAsNull set, values of zero or more are kept.
 			ConsidereAsNull.Remove(null);
 			while ((newValue == null) && (iPosition < values.Length))
 			{
@@ -1009,7 +1008,7 @@ namespace MireRex.Library
 						}
 						continue;
 					}
-					// DataTime
+					// DateTime
 					if ((value).GetType() == typeof(DateTime))
 					{
 						try
